@@ -1,0 +1,5 @@
+namespace MiamiGame.PickUps {
+    public class PickUpManager {
+        public enum HealthPackType { Small, Medium, Large }
+    }
+}
