@@ -13,15 +13,13 @@ namespace MiamiGame.PickUps {
         };
 
         protected override void TakePickUp() {
-            AdsManager.ShowFullscreenAd();
-
             CharacterController.Player player = PlayerInteractionsManager.Instance.Player;
 
-            // The ad has already been shown by here, but at full health the early return also
-            // skips base.TakePickUp.
             if (player.Health.Current >= player.Health.Max) {
                 return;
             }
+
+            AdsManager.ShowFullscreenAd();
 
             // Throws KeyNotFoundException for any pack type missing from the table.
             float healthFillNeeded = healthPacksValue[HealthPackType];
